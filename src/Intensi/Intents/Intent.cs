@@ -1,0 +1,9 @@
+namespace Intensi.Intents
+{
+    public  abstract class Intent
+    {
+        protected Intent()
+        {
+        }
+    }
+}

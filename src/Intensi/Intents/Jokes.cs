@@ -1,0 +1,16 @@
+using System.Net.ApiService;
+using Leah;
+
+namespace Intensi.Intents
+{
+    public static class Jokes
+    {
+        [Route("/joke.cgi", HttpMethod.GET)]
+        public static bool TellAJoke(RequestHeader request)
+        {
+            var cs1 = Client.GetJson<SayResponse>(Client.eService.Intent, "joke.cgi");
+
+            return true;
+        }
+    }
+}
