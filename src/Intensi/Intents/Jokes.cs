@@ -8,7 +8,7 @@ namespace Intensi.Intents
         [Route("/joke.cgi", HttpMethod.GET)]
         public static bool TellAJoke(RequestHeader request)
         {
-            var cs1 = Client.GetJson<SayResponse>(Client.eService.Intent, "joke.cgi");
+            Client.GetJson<SayResponse>(Client.eService.Intent, "joke.cgi");
 
             return true;
         }
